@@ -27,7 +27,5 @@ namespace UnityEngine {
 		public void AddClip (AnimationClip clip, string name) => states[name] = new AnimationState();
 		public AnimationState this[string name] => states.GetValueOrDefault(name);
 	}
-	public struct Vector3 {
-		public float x, y, z;
-	}
+	public struct Vector3 {}
 }
